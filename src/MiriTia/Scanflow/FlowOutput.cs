@@ -63,7 +63,7 @@ namespace MiriTia.Scanflow
 					// Unlike Success, this passes the existing handle of the error wrapper
 					// directly, so no new local reference is created and none needs deleting; a
 					// null error becomes a null Java argument.
-					__args [0] = new global::Java.Interop.JniArgumentValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/miritia/scanflow/ScanFlowError;)V", this.GetType (), __args);
 					// StartCreateInstance returns a local reference; TransferLocalRef hands it to
 					// this peer, which keeps its own reference and releases the local one, so the
@@ -104,7 +104,7 @@ namespace MiriTia.Scanflow
 			
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-					__args [0] = new global::Java.Interop.JniArgumentValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
 					// Copy builds a new Error around the given error; this instance is left
 					// unchanged.
 					global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);

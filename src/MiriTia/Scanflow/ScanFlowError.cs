@@ -57,7 +57,7 @@ namespace MiriTia.Scanflow {
 		/// Calls getCode nonvirtually on this Java object. The result is a shared ScanFlowErrorCode
 		/// enum constant, never a new instance.
 		/// </summary>
-		public ScanFlowErrorCode Code {
+		public unsafe ScanFlowErrorCode Code {
 			[global::Android.Runtime.Register ("getCode", "()Lcom/miritia/scanflow/ScanFlowErrorCode;", "")]
 			get {
 				const string __id = "getCode.()Lcom/miritia/scanflow/ScanFlowErrorCode;";
@@ -73,7 +73,7 @@ namespace MiriTia.Scanflow {
 		/// <summary>
 		/// Hint text shown to the user for recovery. A null Java string comes back as null.
 		/// </summary>
-		public string RecoveryMessage {
+		public unsafe string RecoveryMessage {
 			[global::Android.Runtime.Register ("getRecoveryMessage", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getRecoveryMessage.()Ljava/lang/String;";
@@ -107,7 +107,7 @@ namespace MiriTia.Scanflow {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null error is passed on as a JNI null reference, not as an exception. Whether
 				// Java accepts that is up to byWrapping.
-				__args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+				__args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -150,7 +150,7 @@ namespace MiriTia.Scanflow {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_message);
 				__args [1] = new JniArgumentValue (native_recoveryMessage);
-				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -174,7 +174,7 @@ namespace MiriTia.Scanflow {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_message);
 				__args [1] = new JniArgumentValue (native_recoveryMessage);
-				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -194,7 +194,7 @@ namespace MiriTia.Scanflow {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_message);
 				__args [1] = new JniArgumentValue (native_recoveryMessage);
-				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -214,7 +214,7 @@ namespace MiriTia.Scanflow {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_message);
 				__args [1] = new JniArgumentValue (native_recoveryMessage);
-				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -234,7 +234,7 @@ namespace MiriTia.Scanflow {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_message);
 				__args [1] = new JniArgumentValue (native_recoveryMessage);
-				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+				__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -289,7 +289,7 @@ namespace MiriTia.Scanflow {
 				const string __id = "byWrapping.(Ljava/lang/Throwable;)Lcom/miritia/scanflow/ScanFlowError;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+					__args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
 					// This is an instance call on the companion object. A companion wrapper that
 					// was never initialised would have no valid this handle.
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
@@ -317,7 +317,7 @@ namespace MiriTia.Scanflow {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 					__args [0] = new JniArgumentValue (native_message);
 					__args [1] = new JniArgumentValue (native_recoveryMessage);
-					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 					// Same string-reference cleanup and KeepAlive rules as the static Capture.
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -338,7 +338,7 @@ namespace MiriTia.Scanflow {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 					__args [0] = new JniArgumentValue (native_message);
 					__args [1] = new JniArgumentValue (native_recoveryMessage);
-					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -358,7 +358,7 @@ namespace MiriTia.Scanflow {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 					__args [0] = new JniArgumentValue (native_message);
 					__args [1] = new JniArgumentValue (native_recoveryMessage);
-					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -378,7 +378,7 @@ namespace MiriTia.Scanflow {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 					__args [0] = new JniArgumentValue (native_message);
 					__args [1] = new JniArgumentValue (native_recoveryMessage);
-					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -398,7 +398,7 @@ namespace MiriTia.Scanflow {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 					__args [0] = new JniArgumentValue (native_message);
 					__args [1] = new JniArgumentValue (native_recoveryMessage);
-					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) underlyingError).Handle);
+					__args [2] = new JniArgumentValue ((underlyingError == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) underlyingError).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<ScanFlowError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {

@@ -111,7 +111,7 @@ namespace MiriTia.Scanflow {
 		/// The string code of this constant as defined on the Java side. It is not necessarily the
 		/// same as the enum constant name.
 		/// </summary>
-		public string StringCode {
+		public unsafe string StringCode {
 			[global::Android.Runtime.Register ("getStringCode", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getStringCode.()Ljava/lang/String;";

@@ -13,7 +13,7 @@ namespace Com.Miritia.Core
     /// Log; Java reaches the override through the handler named in Log's Register attribute.
     /// </summary>
     [global::Android.Runtime.Register("com/miritia/core/JNILogger", DoNotGenerateAcw=true)]
-    public abstract class JNILogger : global::Java.Lang.Object {
+    public abstract class JNILogger : global::Com.Miritia.Core.Logger {
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/miritia/core/JNILogger", typeof (JNILogger));
 

@@ -1,0 +1,41 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Miritia.Pdf {
+	/// <summary>
+	/// One page of a PDFDocument. Only the peer members are bound; pages come from Java.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.miritia.pdf']/class[@name='PDFPage']"
+	[global::Android.Runtime.Register ("com/miritia/pdf/PDFPage", DoNotGenerateAcw=true)]
+	public sealed partial class PDFPage : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/miritia/pdf/PDFPage", typeof (PDFPage));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Wraps an existing Java object without running a Java constructor.
+		/// </summary>
+		internal PDFPage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

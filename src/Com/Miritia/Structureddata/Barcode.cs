@@ -1,0 +1,42 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Miritia.Structureddata {
+	/// <summary>
+	/// A barcode found in a document, as listed by StructuredDataResult.Barcodes. Only the peer
+	/// members are bound.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.miritia.structureddata']/class[@name='Barcode']"
+	[global::Android.Runtime.Register ("com/miritia/structureddata/Barcode", DoNotGenerateAcw=true)]
+	public sealed partial class Barcode : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/miritia/structureddata/Barcode", typeof (Barcode));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Wraps an existing Java object without running a Java constructor.
+		/// </summary>
+		internal Barcode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
