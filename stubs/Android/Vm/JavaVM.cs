@@ -267,7 +267,10 @@ namespace Stubs
 		internal static object? GetStaticField (string javaClass, string encoded)
 		{
 			var name = encoded.Substring (0, encoded.IndexOf ('.'));
-			var field = JavaType (javaClass).GetField (name, BindingFlags.Public | BindingFlags.Static)
+			var type = JavaType (javaClass);
+			// C# cannot name a field like a nested class, so a Kotlin `Companion` field is found by its type.
+			var field = type.GetField (name, BindingFlags.Public | BindingFlags.Static)
+				?? (type.GetNestedType (name) is { } nested ? type.GetFields (BindingFlags.Public | BindingFlags.Static).FirstOrDefault (f => f.FieldType == nested) : null)
 				?? throw Throw (new java.lang.NoSuchFieldError (javaClass + "." + encoded));
 			return field.GetValue (null);
 		}
