@@ -206,5 +206,76 @@ namespace AndroidX.Fragment.App
 namespace AndroidX.Camera.Core
 {
 	[Register ("androidx/camera/core/ImageProxy", "", "AndroidX.Camera.Core.IImageProxyInvoker")]
-	public interface IImageProxy : IJavaObject {}
+	public interface IImageProxy : IJavaObject
+	{
+		[Register ("getPlanes", "()[Landroidx/camera/core/ImageProxy$PlaneProxy;", "GetGetPlanesHandler:AndroidX.Camera.Core.IImageProxyInvoker, Mono.Android")]
+		IImageProxyPlaneProxy[] GetPlanes ();
+	}
+
+	[Register ("androidx/camera/core/ImageProxy", DoNotGenerateAcw = true)]
+	internal class IImageProxyInvoker : Java.Lang.Object, IImageProxy
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/camera/core/ImageProxy", typeof (IImageProxyInvoker));
+		static Delegate? cb_getPlanes;
+
+		public IImageProxyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate GetGetPlanesHandler () => cb_getPlanes ??= new Func<IntPtr, IntPtr, IntPtr> (n_GetPlanes);
+
+		static IntPtr n_GetPlanes (IntPtr jnienv, IntPtr native__this)
+			=> JNIEnv.NewArray (GetObject<IImageProxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetPlanes ());
+
+		public unsafe IImageProxyPlaneProxy[] GetPlanes ()
+			=> (IImageProxyPlaneProxy[]) JNIEnv.GetArray (_members.InstanceMethods.InvokeAbstractObjectMethod ("getPlanes.()[Landroidx/camera/core/ImageProxy$PlaneProxy;", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (IImageProxyPlaneProxy))!;
+	}
+
+	[Register ("androidx/camera/core/ImageProxy$PlaneProxy", "", "AndroidX.Camera.Core.IImageProxyPlaneProxyInvoker")]
+	public interface IImageProxyPlaneProxy : IJavaObject
+	{
+		Java.Nio.ByteBuffer Buffer {
+			[Register ("getBuffer", "()Ljava/nio/ByteBuffer;", "GetGetBufferHandler:AndroidX.Camera.Core.IImageProxyPlaneProxyInvoker, Mono.Android")]
+			get;
+		}
+	}
+
+	[Register ("androidx/camera/core/ImageProxy$PlaneProxy", DoNotGenerateAcw = true)]
+	internal class IImageProxyPlaneProxyInvoker : Java.Lang.Object, IImageProxyPlaneProxy
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/camera/core/ImageProxy$PlaneProxy", typeof (IImageProxyPlaneProxyInvoker));
+		static Delegate? cb_getBuffer;
+
+		public IImageProxyPlaneProxyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate GetGetBufferHandler () => cb_getBuffer ??= new Func<IntPtr, IntPtr, IntPtr> (n_GetBuffer);
+
+		static IntPtr n_GetBuffer (IntPtr jnienv, IntPtr native__this)
+			=> JNIEnv.ToLocalJniHandle (GetObject<IImageProxyPlaneProxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Buffer);
+
+		public unsafe Java.Nio.ByteBuffer Buffer
+			=> GetObject<Java.Nio.ByteBuffer> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getBuffer.()Ljava/nio/ByteBuffer;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+	}
+}
+
+namespace Java.Nio
+{
+	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
+	public abstract class ByteBuffer : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/nio/ByteBuffer", typeof (ByteBuffer));
+
+		protected ByteBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public static unsafe ByteBuffer? Wrap (byte[]? array)
+		{
+			var args = stackalloc JniArgumentValue [1];
+			args [0] = new JniArgumentValue (JNIEnv.NewArray (array));
+			return GetObject<ByteBuffer> (_members.StaticMethods.InvokeObjectMethod ("wrap.([B)Ljava/nio/ByteBuffer;", args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
+	internal class ByteBufferInvoker : ByteBuffer
+	{
+		public ByteBufferInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
 }
