@@ -6,21 +6,6 @@ using System.Linq;
 using com.miritia.camera;
 using kotlin.jvm.@internal;
 
-namespace com.miritia.camera
-{
-	// The rest of ScanFragment is in Camera.cs; CameraFragment needs only these two interfaces.
-	public partial class ScanFragment : androidx.fragment.app.Fragment
-	{
-		/// <summary>What the camera reports to; it declares no members.</summary>
-		public interface Callback {}
-
-		public interface CameraCallbackProvider
-		{
-			object? getCameraCallback ();
-		}
-	}
-}
-
 namespace com.miritia.scanflow
 {
 	public class CameraFragment : androidx.fragment.app.Fragment, ScanFragment.CameraCallbackProvider
