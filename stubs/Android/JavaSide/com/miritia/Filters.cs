@@ -2,8 +2,7 @@
 // three optional parts (lighting correction, background cleaning, colour), their enums, the preset
 // factories (static and on the Kotlin Companion objects). The preset values are this stand-in's own
 // choice, built from the parts the way the names say.
-using System;
-using System.Globalization;
+using Stubs;
 
 namespace com.miritia.core
 {
@@ -29,19 +28,11 @@ namespace com.miritia.core
 		public FilterConfiguration copy (LightingCorrection? lightingCorrection, BackgroundCleaning? backgroundCleaning, Color? color)
 			=> new FilterConfiguration (lightingCorrection, backgroundCleaning, color);
 
-		public override bool equals (object? other)
-			=> other is FilterConfiguration o && Equals (lightingCorrection, o.lightingCorrection) && Equals (backgroundCleaning, o.backgroundCleaning) && Equals (color, o.color);
-		public override int hashCode () => HashCode.Combine (lightingCorrection, backgroundCleaning, color);
-		public override string toString ()
-			=> $"FilterConfiguration(lightingCorrection={Show (lightingCorrection)}, backgroundCleaning={Show (backgroundCleaning)}, color={Show (color)})";
+		(string, object?)[] Properties => new (string, object?)[] { ("lightingCorrection", lightingCorrection), ("backgroundCleaning", backgroundCleaning), ("color", color) };
 
-		internal static string Show (object? value)
-			=> value switch {
-				null => "null",
-				float f when float.IsFinite (f) && f == MathF.Floor (f) => f.ToString ("0.0", CultureInfo.InvariantCulture),
-				float f => f.ToString (CultureInfo.InvariantCulture),
-				_ => value.ToString ()!,
-			};
+		public override bool equals (object? other) => other is FilterConfiguration o && DataClass.Equal (Properties, o.Properties);
+		public override int hashCode () => DataClass.Hash (Properties);
+		public override string toString () => DataClass.Show (this, Properties);
 
 		static FilterConfiguration Cleaning (BackgroundCleaning.DocumentComposition composition, BackgroundCleaning.EdgeCleaning edges, BackgroundCleaning.BackgroundKind kind, float strength, Color.Palette palette)
 			=> new FilterConfiguration (LightingCorrection.document (), new BackgroundCleaning (composition, edges, kind, strength), new Color (palette));
@@ -89,9 +80,11 @@ namespace com.miritia.core
 			public float component2 () => maxThreshold;
 			public LightingCorrection copy (float minThreshold, float maxThreshold) => new LightingCorrection (minThreshold, maxThreshold);
 
-			public override bool equals (object? other) => other is LightingCorrection o && minThreshold.Equals (o.minThreshold) && maxThreshold.Equals (o.maxThreshold);
-			public override int hashCode () => HashCode.Combine (minThreshold, maxThreshold);
-			public override string toString () => $"LightingCorrection(minThreshold={Show (minThreshold)}, maxThreshold={Show (maxThreshold)})";
+			(string, object?)[] Properties => new (string, object?)[] { ("minThreshold", minThreshold), ("maxThreshold", maxThreshold) };
+
+			public override bool equals (object? other) => other is LightingCorrection o && DataClass.Equal (Properties, o.Properties);
+			public override int hashCode () => DataClass.Hash (Properties);
+			public override string toString () => DataClass.Show (this, Properties);
 
 			/// <summary>Documents: a narrow tonal range is stretched (paper white, ink black).</summary>
 			public static LightingCorrection document () => new LightingCorrection (0.2f, 0.8f);
@@ -129,12 +122,11 @@ namespace com.miritia.core
 			public BackgroundCleaning copy (DocumentComposition? documentComposition, EdgeCleaning? edgeCleaning, BackgroundKind? backgroundKind, float strength)
 				=> new BackgroundCleaning (documentComposition, edgeCleaning, backgroundKind, strength);
 
-			public override bool equals (object? other)
-				=> other is BackgroundCleaning o && documentComposition == o.documentComposition && edgeCleaning == o.edgeCleaning
-					&& backgroundKind == o.backgroundKind && strength.Equals (o.strength);
-			public override int hashCode () => HashCode.Combine (documentComposition, edgeCleaning, backgroundKind, strength);
-			public override string toString ()
-				=> $"BackgroundCleaning(documentComposition={Show (documentComposition)}, edgeCleaning={Show (edgeCleaning)}, backgroundKind={Show (backgroundKind)}, strength={Show (strength)})";
+			(string, object?)[] Properties => new (string, object?)[] { ("documentComposition", documentComposition), ("edgeCleaning", edgeCleaning), ("backgroundKind", backgroundKind), ("strength", strength) };
+
+			public override bool equals (object? other) => other is BackgroundCleaning o && DataClass.Equal (Properties, o.Properties);
+			public override int hashCode () => DataClass.Hash (Properties);
+			public override string toString () => DataClass.Show (this, Properties);
 
 			public sealed class BackgroundKind : java.lang.Enum
 			{
@@ -176,9 +168,11 @@ namespace com.miritia.core
 			public Palette? component1 () => palette;
 			public Color copy (Palette? palette) => new Color (palette);
 
-			public override bool equals (object? other) => other is Color o && palette == o.palette;
-			public override int hashCode () => palette?.hashCode () ?? 0;
-			public override string toString () => $"Color(palette={Show (palette)})";
+			(string, object?)[] Properties => new (string, object?)[] { ("palette", palette) };
+
+			public override bool equals (object? other) => other is Color o && DataClass.Equal (Properties, o.Properties);
+			public override int hashCode () => DataClass.Hash (Properties);
+			public override string toString () => DataClass.Show (this, Properties);
 
 			public sealed class Palette : java.lang.Enum
 			{

@@ -1,11 +1,10 @@
 // Stand-in for the Java side of the SDK's com.miritia.pdf classes: the Kotlin data class PDFDocument
-// (pages and metadata of a PDF to write), its PDFPage and the file class PDFImageProcessorKt; and the
-// data-class support (equals, hashCode, toString over the properties) that the SDK's data classes share.
+// (pages and metadata of a PDF to write), its PDFPage and the file class PDFImageProcessorKt.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using kotlin.jvm.@internal;
+using Stubs;
 
 namespace com.miritia.pdf
 {
@@ -72,42 +71,5 @@ namespace com.miritia.pdf
 	public sealed class PDFImageProcessorKt : java.lang.Object
 	{
 		PDFImageProcessorKt () {}
-	}
-}
-
-namespace kotlin.jvm.@internal
-{
-	/// <summary>What Kotlin generates for a data class, over its (name, value) properties in order.</summary>
-	internal static class DataClass
-	{
-		/// <summary>equals: each property by equals; lists element by element, as java.util.List does.</summary>
-		internal static bool Equal ((string, object?)[] a, (string, object?)[] b)
-			=> a.Length == b.Length && a.Zip (b).All (p => Same (p.First.Item2, p.Second.Item2));
-
-		static bool Same (object? a, object? b)
-			=> a is List<object?> x && b is List<object?> y ? x.Count == y.Count && x.Zip (y).All (p => Same (p.First, p.Second)) : Equals (a, b);
-
-		internal static int Hash ((string, object?)[] properties)
-			=> properties.Aggregate (0, (h, p) => unchecked (31 * h + HashOf (p.Item2)));
-
-		static int HashOf (object? value) => value switch {
-			null => 0,
-			string s => s.Aggregate (0, (h, c) => unchecked (31 * h + c)),
-			List<object?> list => list.Aggregate (1, (h, e) => unchecked (31 * h + HashOf (e))),
-			_ => value.GetHashCode (),
-		};
-
-		/// <summary>toString: "Name(a=1, b=x)".</summary>
-		internal static string Show (object self, (string, object?)[] properties)
-			=> self.GetType ().Name + "(" + string.Join (", ", properties.Select (p => p.Item1 + "=" + Text (p.Item2))) + ")";
-
-		static string Text (object? value) => value switch {
-			null => "null",
-			double d when d == Math.Floor (d) && Math.Abs (d) < 1e7 => d.ToString ("0.0", CultureInfo.InvariantCulture),
-			double d => d.ToString ("R", CultureInfo.InvariantCulture),
-			List<object?> list => "[" + string.Join (", ", list.Select (Text)) + "]",
-			java.lang.Throwable t => t.toString (),
-			_ => value.ToString ()!,
-		};
 	}
 }

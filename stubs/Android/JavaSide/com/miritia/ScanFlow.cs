@@ -4,7 +4,7 @@
 // ScanFlowErrorCode. Messages and recovery messages are this stand-in's own wording.
 using System.Linq;
 using com.miritia.camera;
-using kotlin.jvm.@internal;
+using Stubs;
 
 namespace com.miritia.scanflow
 {

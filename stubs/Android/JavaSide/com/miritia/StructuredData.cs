@@ -2,7 +2,7 @@
 // receipt (Kotlin data classes StructuredDataReceipt and StructuredDataResult), Barcode and the enum
 // ReceiptCategory. The category constants are this stand-in's own choice.
 using System.Collections.Generic;
-using kotlin.jvm.@internal;
+using Stubs;
 
 namespace com.miritia.structureddata
 {
