@@ -37,12 +37,9 @@ namespace Java.Interop
 
 		public JniArgumentValue (bool value) { this = default; z = value; }
 		public JniArgumentValue (sbyte value) { this = default; b = value; }
-		public JniArgumentValue (char value) { this = default; c = value; }
-		public JniArgumentValue (short value) { this = default; s = value; }
 		public JniArgumentValue (int value) { this = default; i = value; }
 		public JniArgumentValue (long value) { this = default; j = value; }
 		public JniArgumentValue (float value) { this = default; f = value; }
-		public JniArgumentValue (double value) { this = default; d = value; }
 		public JniArgumentValue (IntPtr value) { this = default; l = value; }
 		public JniArgumentValue (JniObjectReference value) { this = default; l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable? value) { this = default; l = value?.PeerReference.Handle ?? IntPtr.Zero; }
@@ -62,9 +59,9 @@ namespace Java.Interop
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
-			InstanceMethods = new JniInstanceMethods (this);
+			InstanceMethods = new JniInstanceMethods ();
 			StaticMethods = new JniStaticMethods (this);
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields (this);
 		}
 
@@ -79,8 +76,7 @@ namespace Java.Interop
 
 	public sealed unsafe class JniInstanceMethods
 	{
-		readonly JniPeerMembers members;
-		internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
+		internal JniInstanceMethods () {}
 
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			=> new JniObjectReference (JavaVM.StartCreateInstance (declaringType));
@@ -94,7 +90,6 @@ namespace Java.Interop
 		public void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, 'V');
 		public bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (id, self, args, 'Z')!;
 		public int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, 'I')!;
-		public float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (float) Call (id, self, args, 'F')!;
 		public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JavaVM.Ref (Call (id, self, args, 'L'));
 
 		public void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, 'V');
@@ -102,8 +97,6 @@ namespace Java.Interop
 		public int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, 'I')!;
 		public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JavaVM.Ref (Call (id, self, args, 'L'));
 
-		public void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, 'V');
-		public bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (id, self, args, 'Z')!;
 		public int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, 'I')!;
 		public long InvokeNonvirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => (long) Call (id, self, args, 'J')!;
 		public float InvokeNonvirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (float) Call (id, self, args, 'F')!;
@@ -119,8 +112,6 @@ namespace Java.Interop
 		object? Call (string id, JniArgumentValue* args, char kind) => JavaVM.InvokeStatic (members.JniPeerTypeName, id, args, kind);
 
 		public void InvokeVoidMethod (string id, JniArgumentValue* args) => Call (id, args, 'V');
-		public bool InvokeBooleanMethod (string id, JniArgumentValue* args) => (bool) Call (id, args, 'Z')!;
-		public int InvokeInt32Method (string id, JniArgumentValue* args) => (int) Call (id, args, 'I')!;
 		public JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* args) => JavaVM.Ref (Call (id, args, 'L'));
 	}
 
@@ -134,8 +125,7 @@ namespace Java.Interop
 
 	public sealed class JniInstanceFields
 	{
-		readonly JniPeerMembers members;
-		internal JniInstanceFields (JniPeerMembers members) { this.members = members; }
+		internal JniInstanceFields () {}
 
 		public float GetSingleValue (string encodedMember, IJavaPeerable self) => (float) JavaVM.GetField (self, encodedMember)!;
 		public void SetValue (string encodedMember, IJavaPeerable self, float value) => JavaVM.SetField (self, encodedMember, value);
