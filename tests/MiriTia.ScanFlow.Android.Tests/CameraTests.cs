@@ -98,10 +98,11 @@ public class CameraTests : IDisposable
 	public void CameraControls_ReachTheJavaFragment (bool legacy)
 	{
 		var fragment = Fragment (legacy);
-		Assert.Equal (new[] { FlashMode.Auto, FlashMode.On, FlashMode.Off, FlashMode.Torch }, fragment.AvailableFlashModes);
-		fragment.SetFlashMode (FlashMode.Off);
-		Assert.Equal (FlashMode.Torch, fragment.ToggleFlashMode ());
-		Assert.Equal (FlashMode.Auto, fragment.ToggleFlashMode ());
+		var modes = fragment.AvailableFlashModes;
+		Assert.Equal (new[] { "AUTO", "ON", "OFF", "TORCH" }, modes.Select (m => m.Name ()));
+		fragment.SetFlashMode (modes [2]);
+		Assert.Equal (modes [3], fragment.ToggleFlashMode ());
+		Assert.Equal (modes [0], fragment.ToggleFlashMode ());
 		fragment.SetPreviewAspectFill (true);
 		fragment.SetOverlayColor (0x3300FF00);
 		fragment.SetOverlayColorResource (42);

@@ -38,25 +38,6 @@ namespace Com.Miritia.Core {
 		/// Wraps an existing Java object; subclasses such as JNILogger chain to it.
 		/// </summary>
 		protected Logger (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.miritia.core']/class[@name='Logger']/constructor[@name='Logger' and count(parameter)=0]"
-		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		protected unsafe Logger () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			// A handle is already set when Java created the object and is attaching this peer; no
-			// second Java instance is made then.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			const string __id = "()V";
-			try {
-				// GetType() so that the subclass's own Java class is instantiated.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
 	}
 
 	/// <summary>

@@ -73,32 +73,5 @@ namespace Com.Miritia.Core {
 				return global::Java.Lang.Object.GetObject<global::Com.Miritia.Core.RotationAngle> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.miritia.core']/class[@name='RotationAngle']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/miritia/core/RotationAngle;", "")]
-		public static unsafe global::Com.Miritia.Core.RotationAngle ValueOf (string? name)
-		{
-			// The name must use the Java constant spelling; an unknown name makes Java throw
-			// IllegalArgumentException.
-			IntPtr native_name = JNIEnv.NewString (name);
-			try {
-				 var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_name);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/miritia/core/RotationAngle;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Miritia.Core.RotationAngle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_name);
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.miritia.core']/class[@name='RotationAngle']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/miritia/core/RotationAngle;", "")]
-		public static unsafe global::Com.Miritia.Core.RotationAngle[] Values ()
-		{
-			const string __id = "values.()[Lcom/miritia/core/RotationAngle;";
-			// A new array on every call, in Java declaration order.
-			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return (global::Com.Miritia.Core.RotationAngle[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Miritia.Core.RotationAngle));
-		}
 	}
 }

@@ -18,7 +18,6 @@ namespace com.miritia.camera
 		public static readonly FlashMode TORCH = new FlashMode ();
 
 		public static FlashMode[] values () => Values<FlashMode> ();
-		public static FlashMode valueOf (string? name) => ValueOf<FlashMode> (name);
 	}
 
 	public interface ImageCaptureCallback

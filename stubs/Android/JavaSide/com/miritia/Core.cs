@@ -165,7 +165,5 @@ namespace com.miritia.core
 		public static readonly RotationAngle ROTATION_180 = new RotationAngle ();
 		public static readonly RotationAngle ROTATION_270 = new RotationAngle ();
 
-		public static RotationAngle[] values () => Values<RotationAngle> ();
-		public static RotationAngle valueOf (string? name) => ValueOf<RotationAngle> (name);
 	}
 }
