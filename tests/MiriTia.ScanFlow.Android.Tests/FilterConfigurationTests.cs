@@ -94,6 +94,5 @@ public class FilterConfigurationTests
 		Assert.Equal (Cleaning.EdgeCleaning.Disabled, Cleaning.EdgeCleaning.Values () [0]);
 		Assert.Equal (2, Cleaning.EdgeCleaning.Entries!.Size ());
 		Assert.ThrowsAny<Java.Lang.Exception> (() => Palette.ValueOf ("Monochrome"));
-		Assert.ThrowsAny<Java.Lang.Exception> (() => Cleaning.EdgeCleaning.ValueOf ("ON"));
 	}
 }

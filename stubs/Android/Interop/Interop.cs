@@ -19,7 +19,6 @@ namespace Java.Interop
 	{
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]

@@ -87,8 +87,6 @@ namespace Java.Lang
 
 		public override unsafe string Message => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getMessage.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef) ?? "";
 
-		public unsafe Throwable? Cause => Object.GetObject<Throwable> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getCause.()Ljava/lang/Throwable;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-
 		public override string ToString () => JavaVM.JavaToString (handle);
 
 		public void Dispose () {}
