@@ -10,7 +10,7 @@ public class TextLayoutTests
 		<html xmlns="http://www.w3.org/1999/xhtml"><body>
 		 <div class="ocr_page" id="page_1" title="bbox 0 0 800 600">
 		  <p class="ocr_par">
-		   <span class="ocr_line" title="bbox 10 10 300 40">
+		   <span class="ocr_header" title="bbox 10 10 300 40">
 		    <span class="ocrx_word" title="bbox 10 10 90 40; x_wconf 90">Total</span>
 		    <span class="ocrx_word" title="bbox 100 10 200 40; x_wconf 85"><strong>12.50</strong></span>
 		   </span>
@@ -25,7 +25,7 @@ public class TextLayoutTests
 		""";
 
 	[Fact]
-	public void Convert_TwoLinePage_GivesLinesWordCountAndMeanConfidence ()
+	public void Convert_HeaderAndLinePage_GivesLinesWordCountAndMeanConfidence ()
 	{
 		var converter = JNITextLayoutToTextConverter.Create (null)!;
 

@@ -30,9 +30,12 @@ namespace com.miritia.core
 		public static JNITextLayoutToTextConverter create (JNILogger? logger) => new HocrTextConverter (logger);
 	}
 
-	/// <summary>The SDK's converter: hOCR words of each ocr_line, with their mean x_wconf.</summary>
+	/// <summary>The SDK's converter: hOCR words of each line, with their mean x_wconf.</summary>
 	internal sealed class HocrTextConverter : JNITextLayoutToTextConverter
 	{
+		/// <summary>The hOCR classes of a line: a plain one, and the heading, caption and floating text ones.</summary>
+		static readonly string[] LineClasses = { "ocr_line", "ocr_header", "ocr_caption", "ocr_textfloat" };
+
 		readonly JNILogger? logger;
 
 		internal HocrTextConverter (JNILogger? logger) { this.logger = logger; }
@@ -50,7 +53,7 @@ namespace com.miritia.core
 			if (!page.Descendants ().Any (e => HasClass (e, "ocr_page")))
 				return Invalid ("the hOCR has no ocr_page element");
 
-			var lines = page.Descendants ().Where (e => HasClass (e, "ocr_line"))
+			var lines = page.Descendants ().Where (e => LineClasses.Any (c => HasClass (e, c)))
 				.Select (line => line.Descendants ().Where (e => HasClass (e, "ocrx_word")).ToList ()).ToList ();
 			var words = lines.SelectMany (w => w).ToList ();
 			var confidences = words.Select (w => Regex.Match ((string?) w.Attribute ("title") ?? "", @"\bx_wconf\s+(\d+(?:\.\d+)?)"))
