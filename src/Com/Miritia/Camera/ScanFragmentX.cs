@@ -171,9 +171,9 @@ namespace Com.Miritia.Camera {
 			return cb_setOverlayColor_I;
 		}
 
-		static void n_SetOverlayColor_I (IntPtr jnienv, IntPtr native__this, int colorResId)
+		static void n_SetOverlayColor_I (IntPtr jnienv, IntPtr native__this, int color)
 		{
-			global::Java.Lang.Object.GetObject<global::Com.Miritia.Camera.ScanFragmentX> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.SetOverlayColor (colorResId);
+			global::Java.Lang.Object.GetObject<global::Com.Miritia.Camera.ScanFragmentX> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.SetOverlayColor (color);
 		}
 #pragma warning restore 0169
 
@@ -440,14 +440,14 @@ namespace Com.Miritia.Camera {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.miritia.camera']/class[@name='ScanFragmentX']/method[@name='setOverlayColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setOverlayColor", "(I)V", "GetSetOverlayColor_IHandler")]
-		public override unsafe void SetOverlayColor (int colorResId)
+		public override unsafe void SetOverlayColor (int color)
 		{
 			const string __id = "setOverlayColor.(I)V";
 		
 			var __args = stackalloc JniArgumentValue [1];
-			// The argument is passed as a plain Java int; no check is made here that it names a
-			// colour resource.
-			__args [0] = new JniArgumentValue (colorResId);
+			// The argument is passed as a plain Java int, a packed colour value; a colour resource
+			// id goes to SetOverlayColorResource.
+			__args [0] = new JniArgumentValue (color);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 

@@ -707,8 +707,8 @@ namespace Com.Miritia.Camera.Realtime {
 		[global::Android.Runtime.Register ("mono/com/miritia/camera/realtime/BorderDetector_BorderDetectorListenerImplementor")]
 		internal sealed class IBorderDetectorListenerImplementor : global::Java.Lang.Object, IBorderDetectorListener {
 			/// <summary>
-			/// This is passed as the sender for both events. It is the BorderDetector that created
-			/// this implementor.
+			/// This is passed as the sender for both events. It is the object whose event created
+			/// this implementor: the BorderDetector or the scan fragment.
 			/// </summary>
 			object sender;
 
