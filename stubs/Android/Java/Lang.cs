@@ -106,8 +106,6 @@ namespace Java.Lang
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public unsafe string Name () => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-
-		public unsafe int Ordinal () => _members.InstanceMethods.InvokeNonvirtualInt32Method ("ordinal.()I", this, null);
 	}
 
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]

@@ -44,7 +44,6 @@ namespace java.lang
 		readonly string? message;
 		readonly Throwable? cause;
 
-		public Throwable () {}
 		public Throwable (string? message) { this.message = message; }
 		public Throwable (string? message, Throwable? cause) { this.message = message; this.cause = cause; }
 
@@ -59,7 +58,6 @@ namespace java.lang
 
 	public class Exception : Throwable
 	{
-		public Exception () {}
 		public Exception (string? message) : base (message) {}
 		public Exception (string? message, Throwable? cause) : base (message, cause) {}
 	}
@@ -72,11 +70,6 @@ namespace java.lang
 	public class IllegalArgumentException : RuntimeException
 	{
 		public IllegalArgumentException (string? message) : base (message) {}
-	}
-
-	public class IllegalStateException : RuntimeException
-	{
-		public IllegalStateException (string? message) : base (message) {}
 	}
 
 	public class Error : Throwable
@@ -172,6 +165,5 @@ namespace kotlin.enums
 
 		public int size () => entries.Length;
 		public object? get (int index) => index >= 0 && index < entries.Length ? entries [index] : throw new java.lang.IllegalArgumentException ("index " + index + ", size " + entries.Length);
-		public override string toString () => "[" + string.Join (", ", entries.Select (e => e.toString ())) + "]";
 	}
 }

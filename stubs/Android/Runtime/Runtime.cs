@@ -23,7 +23,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject : IDisposable, IJavaPeerable
