@@ -1,8 +1,7 @@
 // Uses the binding as an app would: logger, licence, image rotation and scaling, a picture from
-// the (virtual) camera, border detection on the image's NV21 frame and, given one, an hOCR file.
+// the (virtual) camera, border detection on the camera's NV21 preview frame and, given one, an hOCR file.
 using Android.App;
 using Com.Miritia.Camera;
-using Com.Miritia.Camera.Realtime;
 using Com.Miritia.Core;
 using SkiaSharp;
 using SdkObject = Com.Miritia.Core.MiriTia;
@@ -48,19 +47,12 @@ Step ("camera", () => {
 });
 
 Step ("border detection", () => {
-	using var bitmap = SKBitmap.Decode (image) ?? throw new FileNotFoundException ("cannot read " + image);
-	int w = bitmap.Width, h = bitmap.Height;
-	var nv21 = new byte [w * h * 3 / 2];
-	for (int y = 0; y < h; y++)
-		for (int x = 0; x < w; x++) {
-			var c = bitmap.GetPixel (x, y);
-			nv21 [y * w + x] = (byte) ((c.Red * 299 + c.Green * 587 + c.Blue * 114) / 1000);
-		}
-	Array.Fill (nv21, (byte) 128, w * h, nv21.Length - w * h);
-	var detector = new BorderDetector (new DocumentDetector ());
-	detector.BorderDetectionResult += (_, e) => Console.WriteLine ($"border detection: {e.Result}");
-	detector.BorderDetectionFailure += (_, e) => Console.WriteLine ($"border detection: failed: {e.Event?.Message}");
-	detector.OnPreviewFrame (nv21, w, h, w, 17);
+	Stubs.VirtualCamera.Scene = image;
+	var fragment = new ScanFragmentX ();
+	fragment.BorderDetectionResult += (_, e) => Console.WriteLine ($"border detection: {e.Result}");
+	fragment.BorderDetectionFailure += (_, e) => Console.WriteLine ($"border detection: failed: {e.Event?.Message}");
+	fragment.InitializeCamera ();
+	Stubs.VirtualCamera.DeliverPreviewFrame ();
 });
 
 if (args.Length > 1)
