@@ -204,11 +204,10 @@ namespace Com.Miritia.Camera {
 		public override unsafe void SetAutoTriggerAnimationEnabled (bool enabled)
 		{
 			const string __id = "setAutoTriggerAnimationEnabled.(Z)V";
-			var native_enabled = enabled;
 			// The argument block lives on the stack only for the duration of the call. JNI copies
 			// primitive values, so nothing outlives this method.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_enabled);
+			__args [0] = new JniArgumentValue (enabled);
 			// The flag is copied into the argument block by value, so later changes to enabled
 			// cannot affect the call.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -394,9 +393,8 @@ namespace Com.Miritia.Camera {
 		public override unsafe void SetJpegQuality (int jpegQuality)
 		{
 			const string __id = "setJpegQuality.(I)V";
-			var native_jpegQuality = jpegQuality;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_jpegQuality);
+			__args [0] = new JniArgumentValue (jpegQuality);
 			// The quality value is passed through without a range check here, so any limit is
 			// enforced by the Java side.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -423,9 +421,8 @@ namespace Com.Miritia.Camera {
 		public override unsafe void SetOverlayColor (int color)
 		{
 			const string __id = "setOverlayColor.(I)V";
-			var native_color = color;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_color);
+			__args [0] = new JniArgumentValue (color);
 			// This is a packed Android colour int, such as an opaque value with alpha 0xFF in the
 			// top byte. It is passed unchanged.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -452,9 +449,8 @@ namespace Com.Miritia.Camera {
 		public override unsafe void SetOverlayColorResource (int colorResId)
 		{
 			const string __id = "setOverlayColorResource.(I)V";
-			var native_colorResId = colorResId;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_colorResId);
+			__args [0] = new JniArgumentValue (colorResId);
 			// This takes a resource id rather than a colour value. Passing a colour int here, or
 			// an id to SetOverlayColor, compiles but means something different.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -481,9 +477,8 @@ namespace Com.Miritia.Camera {
 		public override unsafe void SetPreviewAspectFill (bool isAspectFill)
 		{
 			const string __id = "setPreviewAspectFill.(Z)V";
-			var native_isAspectFill = isAspectFill;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_isAspectFill);
+			__args [0] = new JniArgumentValue (isAspectFill);
 			// true and false are forwarded as JNI booleans. Their meaning for the preview is
 			// decided on the Java side.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -510,9 +505,8 @@ namespace Com.Miritia.Camera {
 		public override unsafe void SetPreviewEnabled (bool enabled)
 		{
 			const string __id = "setPreviewEnabled.(Z)V";
-			var native_enabled = enabled;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_enabled);
+			__args [0] = new JniArgumentValue (enabled);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -537,9 +531,8 @@ namespace Com.Miritia.Camera {
 		public override unsafe void SetRealTimeDetectionEnabled (bool enabled)
 		{
 			const string __id = "setRealTimeDetectionEnabled.(Z)V";
-			var native_enabled = enabled;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_enabled);
+			__args [0] = new JniArgumentValue (enabled);
 			// This toggles detection only. The listener set through the events stays registered
 			// either way.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
