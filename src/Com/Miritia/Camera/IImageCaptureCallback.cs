@@ -136,7 +136,7 @@ namespace Com.Miritia.Camera {
 			const string __id = "onError.(Ljava/lang/Exception;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object?) e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				_members_com_miritia_camera_ImageCaptureCallback.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (e);

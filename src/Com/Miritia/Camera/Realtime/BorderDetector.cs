@@ -53,7 +53,7 @@ namespace Com.Miritia.Camera.Realtime {
 
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object?) documentDetector == null ? IntPtr.Zero : documentDetector.Handle);
+				__args [0] = new JniArgumentValue ((documentDetector == null) ? IntPtr.Zero : documentDetector.Handle);
 				// The runtime type is passed rather than BorderDetector, so a managed subclass
 				// gets its own Java peer class instead of the base one.
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
@@ -228,7 +228,7 @@ namespace Com.Miritia.Camera.Realtime {
 				var __args = stackalloc JniArgumentValue [1];
 				// The exception is cast to Throwable to reach its handle. A null exception is
 				// passed to Java as a null reference.
-				__args [0] = new JniArgumentValue ((object?) e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (e);
@@ -269,7 +269,7 @@ namespace Com.Miritia.Camera.Realtime {
 			const string __id = "onBorderDetectionFinished.(Lcom/miritia/core/QuadStreamAnalyzer$Result;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object?) result == null ? IntPtr.Zero : result.Handle);
+				__args [0] = new JniArgumentValue ((result == null) ? IntPtr.Zero : result.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (result);
@@ -441,7 +441,7 @@ namespace Com.Miritia.Camera.Realtime {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				// Passing null clears the Java listener. The event remove accessors rely on this.
-				__args [0] = new JniArgumentValue ((object?) listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (listener);
@@ -481,7 +481,7 @@ namespace Com.Miritia.Camera.Realtime {
 			const string __id = "setDocumentDetector.(Lcom/miritia/core/DocumentDetector;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object?) documentDetector == null ? IntPtr.Zero : documentDetector.Handle);
+				__args [0] = new JniArgumentValue ((documentDetector == null) ? IntPtr.Zero : documentDetector.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (documentDetector);
@@ -604,7 +604,7 @@ namespace Com.Miritia.Camera.Realtime {
 				const string __id = "onBorderDetectionFailure.(Ljava/lang/Exception;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((object?) e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
+					__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 					// The call is dispatched as an interface method on the Java object. No managed
 					// override is involved.
 					_members_com_miritia_camera_realtime_BorderDetector_BorderDetectorListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
@@ -645,7 +645,7 @@ namespace Com.Miritia.Camera.Realtime {
 				const string __id = "onBorderDetectionResult.(Lcom/miritia/core/QuadStreamAnalyzer$Result;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((object?) result == null ? IntPtr.Zero : result.Handle);
+					__args [0] = new JniArgumentValue ((result == null) ? IntPtr.Zero : result.Handle);
 					_members_com_miritia_camera_realtime_BorderDetector_BorderDetectorListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (result);
