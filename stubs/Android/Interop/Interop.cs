@@ -26,8 +26,6 @@ namespace Java.Interop
 	{
 		[FieldOffset (0)] internal bool z;
 		[FieldOffset (0)] internal sbyte b;
-		[FieldOffset (0)] internal char c;
-		[FieldOffset (0)] internal short s;
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal long j;
 		[FieldOffset (0)] internal float f;
@@ -96,7 +94,6 @@ namespace Java.Interop
 		public int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, 'I')!;
 		public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JavaVM.Ref (Call (id, self, args, 'L'));
 
-		public int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, 'I')!;
 		public long InvokeNonvirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => (long) Call (id, self, args, 'J')!;
 		public float InvokeNonvirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (float) Call (id, self, args, 'F')!;
 		public double InvokeNonvirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (double) Call (id, self, args, 'D')!;

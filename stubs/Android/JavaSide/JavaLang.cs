@@ -42,13 +42,10 @@ namespace java.lang
 	public class Throwable : System.Exception
 	{
 		readonly string? message;
-		readonly Throwable? cause;
 
 		public Throwable (string? message) { this.message = message; }
-		public Throwable (string? message, Throwable? cause) { this.message = message; this.cause = cause; }
 
 		public virtual string? getMessage () => message;
-		public virtual Throwable? getCause () => cause;
 		public virtual string toString () => GetType ().FullName + (message != null ? ": " + message : "");
 		public virtual bool equals (object? other) => ReferenceEquals (this, other);
 		public virtual int hashCode () => RuntimeHelpers.GetHashCode (this);
@@ -59,7 +56,6 @@ namespace java.lang
 	public class Exception : Throwable
 	{
 		public Exception (string? message) : base (message) {}
-		public Exception (string? message, Throwable? cause) : base (message, cause) {}
 	}
 
 	public class RuntimeException : Exception

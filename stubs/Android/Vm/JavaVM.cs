@@ -120,9 +120,8 @@ namespace Stubs
 				foreach (var t in Registered (javaName)) {
 					if (!target.IsAssignableFrom (t))
 						continue;
-					var made = Activator.CreateInstance (PeerTypeFor (t), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+					return Activator.CreateInstance (PeerTypeFor (t), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 						new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
-					return made;
 				}
 			}
 			throw new InvalidCastException ($"No managed peer of {target} for Java class {JavaNameOf (o.GetType ())}");
@@ -421,13 +420,7 @@ namespace Stubs
 			for (int k = 2; k < pars.Length; k++)
 				values [k] = ToNative (args [k - 2], pars [k].ParameterType);
 			pending = null;
-			object? result;
-			try {
-				result = dlg.DynamicInvoke (values);
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				ExceptionDispatchInfo.Throw (e.InnerException);
-				throw;
-			}
+			var result = UnwrapInvoke (() => dlg.DynamicInvoke (values));
 			var p = pending;
 			pending = null;
 			if (p != null)
@@ -476,7 +469,7 @@ namespace Stubs
 			}
 
 			static Type? Primitive (string d) => d switch {
-				"Z" => typeof (bool), "B" => typeof (sbyte), "C" => typeof (char), "S" => typeof (short),
+				"Z" => typeof (bool), "B" => typeof (sbyte),
 				"I" => typeof (int), "J" => typeof (long), "F" => typeof (float), "D" => typeof (double), "V" => typeof (void),
 				_ => null,
 			};
@@ -523,7 +516,7 @@ namespace Stubs
 				for (int i = 0; i < values.Length; i++) {
 					var a = args [i];
 					values [i] = Parameters [i] switch {
-						"Z" => a.b != 0, "B" => a.b, "C" => a.c, "S" => a.s, "I" => a.i,
+						"Z" => a.b != 0, "B" => a.b, "I" => a.i,
 						"J" => a.j, "F" => a.f, "D" => a.d,
 						_ => ObjectOf (a.l),
 					};

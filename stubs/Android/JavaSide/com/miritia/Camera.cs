@@ -59,12 +59,12 @@ namespace com.miritia.camera
 	/// <summary>The SDK's focus view; its state stays in public fields.</summary>
 	public class DefaultFocusIndicator : android.widget.FrameLayout, FocusIndicator
 	{
-		public int positionX, positionY, defStyleAttr;
+		public int positionX, positionY;
 		public bool visible, focusing, focusSucceeded;
 
 		public DefaultFocusIndicator (android.content.Context? context) : base (context) {}
 		public DefaultFocusIndicator (android.content.Context? context, android.util.AttributeSet? attrs) : base (context) {}
-		public DefaultFocusIndicator (android.content.Context? context, android.util.AttributeSet? attrs, int defStyleAttr) : base (context) { this.defStyleAttr = defStyleAttr; }
+		public DefaultFocusIndicator (android.content.Context? context, android.util.AttributeSet? attrs, int defStyleAttr) : base (context) {}
 
 		public virtual void setPosition (int x, int y) { positionX = x; positionY = y; }
 		public virtual void showStart () { visible = true; focusing = true; }

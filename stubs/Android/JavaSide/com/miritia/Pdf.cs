@@ -1,5 +1,5 @@
 // Stand-in for the Java side of the SDK's com.miritia.pdf classes: the Kotlin data class PDFDocument
-// (pages and metadata of a PDF to write), its PDFPage and the file class PDFImageProcessorKt.
+// (pages and metadata of a PDF to write) and its PDFPage.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -65,11 +65,5 @@ namespace com.miritia.pdf
 	public sealed class PDFPage : java.lang.Object, java.io.Serializable
 	{
 		public PDFPage () {}
-	}
-
-	/// <summary>The class Kotlin makes for the top-level functions of PDFImageProcessor.kt; none is bound.</summary>
-	public sealed class PDFImageProcessorKt : java.lang.Object
-	{
-		PDFImageProcessorKt () {}
 	}
 }

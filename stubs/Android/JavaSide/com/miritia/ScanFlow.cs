@@ -81,7 +81,7 @@ namespace com.miritia.scanflow
 		readonly string? recoveryMessage;
 		readonly java.lang.Throwable? underlyingError;
 
-		public ScanFlowError (ScanFlowErrorCode code, string? message, string? recoveryMessage, java.lang.Throwable? underlyingError) : base (message, underlyingError)
+		public ScanFlowError (ScanFlowErrorCode code, string? message, string? recoveryMessage, java.lang.Throwable? underlyingError) : base (message)
 		{
 			this.code = code;
 			this.recoveryMessage = recoveryMessage;
@@ -136,12 +136,6 @@ namespace com.miritia.scanflow
 			public ScanFlowError storageSpace (string? message, string? recoveryMessage, java.lang.Throwable? underlyingError) => ScanFlowError.storageSpace (message, recoveryMessage, underlyingError);
 			public ScanFlowError cancellation () => ScanFlowError.cancellation ();
 			public ScanFlowError byWrapping (java.lang.Throwable? error) => ScanFlowError.byWrapping (error);
-
-			/// <summary>The class Kotlin makes for a `when` over an enum; it has nothing bound.</summary>
-			public sealed class WhenMappings : java.lang.Object
-			{
-				WhenMappings () {}
-			}
 		}
 	}
 

@@ -92,9 +92,6 @@ namespace com.miritia.structureddata
 
 		public Barcode (string? format, string? text) { this.format = format; this.text = text; }
 
-		public string? getFormat () => format;
-		public string? getText () => text;
-
 		(string, object?)[] Properties => new (string, object?)[] { ("format", format), ("text", text) };
 
 		public override bool equals (object? other) => other is Barcode o && DataClass.Equal (Properties, o.Properties);
